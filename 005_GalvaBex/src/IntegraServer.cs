@@ -3,6 +3,7 @@ using GalvaBex;
 using System.Diagnostics;
 using System.Collections;
 using System.Threading;
+using IgrDefs;
 
 public class IntegraServer:MarshalByRefObject, IIntegraServer
 {
@@ -127,6 +128,26 @@ public class IntegraServer:MarshalByRefObject, IIntegraServer
 	
 		}
 	}
+	public void Connect(string DBPath,string MachineName)
+	{
+		lock(this)
+		{
+			try
+			{
+				if(ServerVB==null)
+				{
+					FactVB=(ServerFactory)Microsoft.VisualBasic.Interaction.CreateObject("GalvaBex.ServerFactory","");
+					ServerVB=FactVB.GetInstance1(DBPath);
+					((__AxiomServer_Event)ServerVB).ServerMessage+=new __AxiomServer_ServerMessageEventHandler(OnSendMessage);
+				}
+				AddClientToCollection(MachineName);
+			}
+			catch(Exception ex)
+			{
+				writeeventlog("Connect :"+ex.ToString());
+			}
+		}
+	}
 	public string ShakeHand(string Key)
 	{
 		if(Key==SHAKE_KEY)
@@ -209,7 +230,7 @@ public class IntegraServer:MarshalByRefObject, IIntegraServer
 		
 		if(IntegraLog==null)
 		{
-			IntegraLog=new EventLog();
+			IntegraLog=new System.Diagnostics.EventLog();
 			IntegraLog.Source="Integra Server";
 		}
 		IntegraLog.WriteEntry(message);

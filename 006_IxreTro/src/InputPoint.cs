@@ -9,7 +9,7 @@ namespace IxreTro
     /// the DispId values must match the type library or calls reach the wrong member.
     /// </summary>
     [ComImport, TypeLibType((short) 0x10), Guid("E85C6EFC-9481-4770-99AD-9422C854D0BC")]
-    public interface InputPoint
+    public interface InputPoint___v0
     {
         /// <summary>
         /// The 0x4003xxxx DispIds mark plain public fields of the COM class, while the 0x6803xxxx

@@ -29,5 +29,8 @@ namespace GalvaBex {
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809350)]
 		public virtual extern void Terminate();
+		
+		[DispId(1)]
+		public virtual extern event __AxiomServer_ServerMessageEventHandler ServerMessage;
 	}
 }

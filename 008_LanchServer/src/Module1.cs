@@ -16,7 +16,7 @@ namespace LanchServer
 			string[] ServiceAppNames = new string[] { "Integra32Server" };
 			int i = 0;
 			string CmdLine = Environment.CommandLine;
-			i = Strings.InStr(1, CmdLine, "/", CompareMethod.Binary);
+			i = Strings.InStrRev(CmdLine, "/");
 
 			string param;
 			// With no "/", param holds the whole command line, program path included, so no case
@@ -25,8 +25,8 @@ namespace LanchServer
 				param = CmdLine;
 			}
 			else {
-				// The text after the first "/" is trimmed and lowercased, so "x.exe /Start " gives
-				// "start". Any text after the switch also ends up in param and matches no case.
+				// The text after the last "/" is trimmed and lowercased, so "/bin/x.exe /Start " gives
+				// "start"; with no switch it is the program's file name, which matches no case.
 				param = Strings.LCase(Strings.Trim(Strings.Mid(CmdLine, i + 1)));
 			}
 			switch (param) {
