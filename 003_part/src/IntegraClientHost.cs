@@ -80,6 +80,8 @@ public class IntegraClientHost : MarshalByRefObject
             }
             catch
             {
+                // the failed channel left its dispatch sink at the end of the provider chain
+                serverProvider.Next = null;
                 mpChannel = null;
                 strLocalPort = (Convert.ToInt32(strLocalPort) + 1).ToString();
             }

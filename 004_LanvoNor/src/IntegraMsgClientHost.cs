@@ -103,7 +103,6 @@ public class IntegraMsgClientHost
     private static void Main(string[] args)
     {
         IntegraMsgClientHost IHost = new IntegraMsgClientHost();
-        IHost.StartProcessing();
     }
 
     private void StartProcessing()
