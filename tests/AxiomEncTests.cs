@@ -1,0 +1,28 @@
+using System.Security.Cryptography;
+using Xunit;
+
+public class AxiomEncTests
+{
+	[Fact]
+	public void EncryptThenDecryptWithTheSameKeyGivesTheTextBack()
+	{
+		AxiomEnc.IAxiomEnc enc = new AxiomEnc.AxiomEnc();
+		string secret = enc.IEncrypt("smtp-password", "site key");
+		Assert.NotEqual("smtp-password", secret);
+		Assert.Equal("smtp-password", enc.IDecrypt(secret, "site key"));
+	}
+
+	[Fact]
+	public void AnotherKeyDoesNotGiveTheTextBack()
+	{
+		AxiomEnc.IAxiomEnc enc = new AxiomEnc.AxiomEnc();
+		string secret = enc.IEncrypt("smtp-password", "");
+		try
+		{
+			Assert.NotEqual("smtp-password", enc.IDecrypt(secret, "other"));
+		}
+		catch (CryptographicException)
+		{
+		}
+	}
+}
