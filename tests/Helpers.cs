@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Sockets;
@@ -9,18 +11,49 @@ static class Helpers
 	public static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
 	public static readonly string Root = Path.GetFullPath(Path.Combine(Bin, ".."));
 
-	public static Process Start(string program, string args)
+	// Starts a program; what it writes goes to Output, a line at a time.
+	public static Process Start(string program, string args, string serviceFolder = null)
 	{
 		ProcessStartInfo info = new ProcessStartInfo(program, args);
 		info.UseShellExecute = false;
 		info.RedirectStandardOutput = true;
 		info.RedirectStandardError = true;
-		return Process.Start(info);
+		if (serviceFolder != null)
+			info.EnvironmentVariables["SERVICE_MANAGER_DIR"] = serviceFolder;
+		Process p = new Process();
+		p.StartInfo = info;
+		p.OutputDataReceived += delegate(object sender, DataReceivedEventArgs e) { if (e.Data != null) lock (Output) Output.Add(e.Data); };
+		p.ErrorDataReceived += delegate(object sender, DataReceivedEventArgs e) { };
+		p.Start();
+		p.BeginOutputReadLine();
+		p.BeginErrorReadLine();
+		return p;
 	}
 
-	public static Process Mono(string exe, string args = "")
+	public static readonly List<string> Output = new List<string>();
+
+	public static string[] OutputLines(string prefix)
 	{
-		return Start("mono", "\"" + Path.Combine(Bin, exe) + "\" " + args);
+		lock (Output)
+			return Output.Where(l => l.StartsWith(prefix)).ToArray();
+	}
+
+	public static Process Mono(string exe, string args = "", string serviceFolder = null)
+	{
+		return Start("mono", "\"" + Path.Combine(Bin, exe) + "\" " + args, serviceFolder);
+	}
+
+	// The Exchange stand-in on a free loopback port; its reports land in Output.
+	public static Process ExchangeServer(out int port)
+	{
+		port = FreePort();
+		lock (Output)
+			Output.Clear();
+		Process p = Start("python3", "\"" + Path.Combine(Root, "stubs", "exchange_server.py") + "\" " + port);
+		int listening = port;
+		if (!WaitFor(() => PortAnswers(listening)))
+			throw new Exception("the Exchange stand-in did not start");
+		return p;
 	}
 
 	public static bool PortAnswers(int port)

@@ -1,0 +1,8 @@
+#!/usr/bin/env bash
+# Builds everything and runs all tests under Mono, with the environment the runs use.
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all PROCESSOR_ARCHITECTURE=AMD64
+export MONO_REGISTRY_PATH="${MONO_REGISTRY_PATH:-$(mktemp -d)}"
+export PATH="$PWD/stubs/bin:$PATH"
+xvfb-run -a dotnet test Security.sln "$@"
