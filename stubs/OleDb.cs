@@ -107,8 +107,15 @@ namespace System.Data.OleDb
 
         public int ExecuteNonQuery()
         {
-            using (SqliteCommand cmd = Build())
-                return cmd.ExecuteNonQuery();
+            try
+            {
+                using (SqliteCommand cmd = Build())
+                    return cmd.ExecuteNonQuery();
+            }
+            catch (SqliteException ex)
+            {
+                throw new OleDbException(ex.Message, ex);
+            }
         }
 
         public void Dispose()
@@ -148,6 +155,15 @@ namespace System.Data.OleDb
         public void Dispose()
         {
             Inner.Dispose();
+        }
+    }
+
+    // What a failing statement throws, as Jet's provider does.
+    public sealed class OleDbException : System.Runtime.InteropServices.ExternalException
+    {
+        internal OleDbException(string message, Exception inner)
+            : base(message, inner)
+        {
         }
     }
 

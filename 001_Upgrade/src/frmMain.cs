@@ -464,7 +464,7 @@ namespace Upgrade
                 for(int siteIndex =0 ;siteIndex<sitePath.Length;siteIndex ++)
                 {
                     string path = sitePath[siteIndex];
-                    if(File.Exists(path + "\\AxUserLt.mdb") && File.Exists(path + "\\AxlogxLT.mdb") && File.Exists(path + "\\AxsystLT.mdb")&& File.Exists(path + "\\AxCardLT.mdb") && File.Exists(path + "\\AxdwndLT.mdb"))
+                    if(File.Exists(path + "\\AxUserLT.mdb") && File.Exists(path + "\\AxLogxLT.mdb") && File.Exists(path + "\\AxSystLT.mdb")&& File.Exists(path + "\\AxCardLT.mdb") && File.Exists(path + "\\AxdwndLT.mdb"))
                     {
                         Additem("Updating Site : " + path );
                         mpUtil.WritetoFile("Updating Site : " + path );
@@ -586,8 +586,8 @@ namespace Upgrade
         private bool CopyFiles()
         {
             string strFileNames,strDefaultFileNames,strSystFileNames,strTlbFileNames;
-            // These flags are declared outside the loop and never reset, so once any file sets
-            // one, every later file is also handled by that branch using its own INI value.
+            // These flags are reset for each file, so a file takes only the branches its own INI
+            // values set.
             bool fileTransfer = false,bDefaultFileTransfer = false,bSystFileTransfer = false,bTypeLibFileTransfer = false;
             try
             {
@@ -603,6 +603,7 @@ namespace Upgrade
                 mpUtil.WritetoFile("==== Copying Files ====");
                 foreach(FileInfo oFileInfo in oFilesInfo)
                 {
+                    fileTransfer = bDefaultFileTransfer = bSystFileTransfer = bTypeLibFileTransfer = false;
                     strFileNames = mpUtil.ReadIni("Integra",oFileInfo.Name,mstrIniFilePath);
                     if(strFileNames != "")
                     {
@@ -638,12 +639,11 @@ namespace Upgrade
 
                     // A file listed in no section falls back to the Lib rule with "CS", so every
                     // unlisted file in the startup folder is copied to the Lib subfolder on both
-                    // clients and servers. strTlbFileNames keeps the "Not Found" or empty value
-                    // read above, so the IndexOf checks below test that value, not "CS".
+                    // clients and servers.
                     if (!(bTypeLibFileTransfer || fileTransfer || bDefaultFileTransfer ||bSystFileTransfer) )
                     {
                         bTypeLibFileTransfer = true;
-                        strFileNames = "CS";
+                        strTlbFileNames = "CS";
                     }
 
                    
@@ -941,7 +941,7 @@ namespace Upgrade
         }
         private bool ExecuteScripts(string sitepath)
         {	
-            if(File.Exists(sitepath + "\\AxUserLT.mdb") && File.Exists(sitepath + "\\AxLogxLT.mdb") && File.Exists(sitepath + "\\AxsystLT.mdb"))
+            if(File.Exists(sitepath + "\\AxUserLT.mdb") && File.Exists(sitepath + "\\AxLogxLT.mdb") && File.Exists(sitepath + "\\AxSystLT.mdb"))
             {
                 try
                 {
