@@ -6,4 +6,5 @@ export MONO_IOMAP=all PROCESSOR_ARCHITECTURE=AMD64
 export MONO_REGISTRY_PATH="${MONO_REGISTRY_PATH:-$(mktemp -d)}"
 export SERVICE_MANAGER_DIR="${SERVICE_MANAGER_DIR:-$(mktemp -d)}"
 export PATH="$PWD/stubs/bin:$PATH"
-xvfb-run -a dotnet test Security.sln "$@"
+dotnet build Security.sln
+xvfb-run -a dotnet test Security.sln --no-build "$@"
