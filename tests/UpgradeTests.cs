@@ -170,6 +170,23 @@ public class UpgradeTests
 	}
 
 	[Fact]
+	public void WizardOpensWithTheInstallFolderFromTheRegistry()
+	{
+		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\NORLETO\AxiomLT\Folders").SetValue("Database", "/opt/Integra32");
+		string text = null;
+		Thread t = new Thread(() =>
+		{
+			frmMain form = new frmMain();
+			typeof(frmMain).GetMethod("Form1_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+			text = ((System.Windows.Forms.TextBox)typeof(frmMain).GetField("txtIntegraPath", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text;
+		});
+		t.SetApartmentState(ApartmentState.STA);
+		t.Start();
+		Assert.True(t.Join(60000));
+		Assert.Equal("/opt/Integra32", text);
+	}
+
+	[Fact]
 	public void DataCenterLeavesAColumnThatExistsRunsNothingForABlankLineAndPassesFailuresOn()
 	{
 		string site = Helpers.NewFolder();
