@@ -75,7 +75,7 @@ namespace System.Data.OleDb
     {
     }
 
-    public class OleDbCommand : IDisposable
+    public class OleDbCommand
     {
         public CommandType CommandType { get; set; }
         public string CommandText { get; set; }
@@ -116,10 +116,6 @@ namespace System.Data.OleDb
             {
                 throw new OleDbException(ex.Message, ex);
             }
-        }
-
-        public void Dispose()
-        {
         }
     }
 

@@ -91,21 +91,22 @@ namespace System.ServiceProcess
         {
             if (RunningProcess() != null)
                 throw new InvalidOperationException("An instance of the service " + ServiceName + " is already running.");
-            string program = Read()[0].Replace('\\', '/');
-            ProcessStartInfo info = new ProcessStartInfo("/bin/sh", "-c 'exec mono \"$0\" </dev/null >/dev/null 2>&1' \"" + program + "\"");
+            string program = Read()[0];
+            ProcessStartInfo info = new ProcessStartInfo("/bin/sh", "-c 'exec mono \"$0\" </dev/null >/dev/null 2>&1' \"" + program.Replace('\\', '/') + "\"");
             info.UseShellExecute = false;
             Process p = Process.Start(info);
-            File.WriteAllLines(FilePath, new string[] { Read()[0], p.Id.ToString() });
+            File.WriteAllLines(FilePath, new string[] { program, p.Id.ToString() });
         }
 
         public void Stop()
         {
+            string program = Read()[0];
             Process p = RunningProcess();
             if (p == null)
                 throw new InvalidOperationException("Cannot stop " + ServiceName + " service on computer '.'.");
             p.Kill();
             p.WaitForExit(10000);
-            File.WriteAllLines(FilePath, new string[] { Read()[0] });
+            File.WriteAllLines(FilePath, new string[] { program });
         }
 
         public void WaitForStatus(ServiceControllerStatus desiredStatus, TimeSpan timeout)

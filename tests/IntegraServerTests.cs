@@ -60,9 +60,8 @@ public class IntegraServerTests : IClassFixture<IntegraServerProcess>
 	public void LoadAlarmsBringsAnAlarmMessage()
 	{
 		IntegraClientHost host = Client("/tmp/site-alarms");
-		int type = 0;
 		ManualResetEvent arrived = new ManualResetEvent(false);
-		host.ServerMessage += delegate(string cid, int t, int pid, object data) { if (t == 3) { type = t; arrived.Set(); } };
+		host.ServerMessage += delegate(string cid, int t, int pid, object data) { if (t == 3) arrived.Set(); };
 		host.LoadAlarms();
 		Assert.True(arrived.WaitOne(10000));
 	}

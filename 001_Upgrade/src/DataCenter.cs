@@ -61,6 +61,7 @@ namespace Upgrade
             ds.ReadXml(strXmlFile);
             foreach (DataTable dt in ds.Tables)
             {
+                // A table the database lacks is an error for the caller, not a row to skip.
                 ReadColumns(dt.TableName);
                 string strColumns = "";
                 string strValues = "";
