@@ -101,6 +101,7 @@ public class UpgradeTests
 		Assert.Equal("new Notes.txt", File.ReadAllText(Path.Combine(install, "Notes.txt")));
 		Assert.False(File.Exists(Path.Combine(install, "IntegraServer.exe")));
 		Assert.True(File.Exists(Path.Combine(install, "Lib", "Reports.dll")));
+		Assert.DoesNotContain("Registeration Failed :  Reports.dll", log);
 		Assert.True(File.Exists(Path.Combine(install, "Lib", "Unlisted.bin")));
 		Assert.False(File.Exists(Path.Combine(install, "Lib", "Notes.txt")));
 		Assert.False(File.Exists(Path.Combine(install, "Lib", "Layout.cfg")));
