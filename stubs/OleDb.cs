@@ -102,7 +102,8 @@ namespace System.Data.OleDb
 
         public OleDbDataReader ExecuteReader()
         {
-            return new OleDbDataReader(Build().ExecuteReader());
+            SqliteCommand cmd = Build();
+            return new OleDbDataReader(cmd.ExecuteReader(), cmd);
         }
 
         public int ExecuteNonQuery()
@@ -122,10 +123,13 @@ namespace System.Data.OleDb
     public class OleDbDataReader : IDisposable
     {
         SqliteDataReader Inner;
+        SqliteCommand Command;
 
-        internal OleDbDataReader(SqliteDataReader inner)
+        // Closing the reader lets go of its statement, as Jet's reader does.
+        internal OleDbDataReader(SqliteDataReader inner, SqliteCommand command)
         {
             Inner = inner;
+            Command = command;
         }
 
         public bool HasRows
@@ -146,11 +150,13 @@ namespace System.Data.OleDb
         public void Close()
         {
             Inner.Close();
+            Command.Dispose();
         }
 
         public void Dispose()
         {
             Inner.Dispose();
+            Command.Dispose();
         }
     }
 

@@ -10,6 +10,8 @@ public class AxiomEncTests
 		string secret = enc.IEncrypt("smtp-password", "site key");
 		Assert.NotEqual("smtp-password", secret);
 		Assert.Equal("smtp-password", enc.IDecrypt(secret, "site key"));
+		Assert.Equal("пароль é", enc.IDecrypt(enc.IEncrypt("пароль é", ""), ""));
+		Assert.Equal("secret", enc.IDecrypt("8hoRULFswiM=", ""));
 	}
 
 	[Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Text;
 using System.Threading;
+using Microsoft.Win32;
 using netDumbster.smtp;
 using Xunit;
 
@@ -93,6 +94,37 @@ public class IntegraServerTests : IClassFixture<IntegraServerProcess>
 		IntegraClientHost second = Client();
 		second.SendCommand("client4", 7, "", new byte[1]);
 		Assert.Equal("12:after", first.SendCommand("client3", 12, "after", new byte[1]));
+	}
+
+	[Fact]
+	public void ClientKeyWithoutServerNameConnectsToThisMachine()
+	{
+		Registry.LocalMachine.CreateSubKey(@"Software\NORLETO\AxiomLT\Client").SetValue("RemotePort", "2001");
+		try
+		{
+			Assert.Equal("10:panel 5", Client().SendCommand("client5", 10, "panel 5", new byte[1]));
+		}
+		finally
+		{
+			Registry.LocalMachine.DeleteSubKeyTree(@"Software\NORLETO\AxiomLT\Client");
+		}
+	}
+
+	[Fact]
+	public void SubscriberWhoseCallFailsIsDroppedAndTheOthersStillGetMessages()
+	{
+		IntegraServer server = new IntegraServer();
+		server.Connect("/tmp/site-b", "machine-b");
+		int failed = 0, delivered = 0;
+		server.IntegraEvent += delegate(object s, string cid, int t, int pid, Array d) { Interlocked.Increment(ref failed); throw new InvalidOperationException("client gone"); };
+		server.IntegraEvent += delegate(object s, string cid, int t, int pid, Array d) { Interlocked.Increment(ref delivered); };
+		server.SendCommand("client6", 10, "first", new byte[1], "machine-b");
+		Assert.True(Helpers.WaitFor(() => delivered == 1 && failed == 1, 10));
+		Thread.Sleep(500);
+		server.SendCommand("client6", 10, "second", new byte[1], "machine-b");
+		Assert.True(Helpers.WaitFor(() => delivered == 2, 10));
+		Thread.Sleep(500);
+		Assert.Equal(1, failed);
 	}
 
 	[Fact]

@@ -14,11 +14,11 @@ public class LanchServerTests
 		return folder;
 	}
 
-	static void Lanch(string folder, string switches)
+	static void Lanch(string folder, string switches, int exitCode = 0)
 	{
 		Process p = Helpers.Mono("LanchServer.exe", switches, folder);
 		Assert.True(p.WaitForExit(60000));
-		Assert.Equal(0, p.ExitCode);
+		Assert.Equal(exitCode, p.ExitCode);
 	}
 
 	static string Pid(string folder)
@@ -54,10 +54,10 @@ public class LanchServerTests
 	}
 
 	[Fact]
-	public void NoSwitchOrAServiceNotInstalledDoesNothing()
+	public void NoSwitchDoesNothingAndAServiceNotInstalledFails()
 	{
 		string folder = Helpers.NewFolder();
-		Lanch(folder, "/start");
+		Lanch(folder, "/start", 1);
 		Lanch(Installed(), "");
 		Assert.Empty(Directory.GetFiles(folder));
 		Assert.False(Helpers.PortAnswers(2001));

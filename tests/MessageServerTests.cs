@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -17,14 +18,17 @@ public class MessageServerTests
 		using (SqliteConnection db = new SqliteConnection("Data Source=" + Path.Combine(site, "AxUserLT.mdb") + ";Version=3"))
 		{
 			db.Open();
-			new SqliteCommand("CREATE TABLE SystemSettings (ValueName TEXT, ValueData TEXT); CREATE TABLE Users (UserID TEXT, password TEXT);"
-				+ "INSERT INTO Users VALUES ('norleto', 'norleto');", db).ExecuteNonQuery();
+			using (SqliteCommand create = new SqliteCommand("CREATE TABLE SystemSettings (ValueName TEXT, ValueData TEXT); CREATE TABLE Users (UserID TEXT, password TEXT);"
+				+ "INSERT INTO Users VALUES ('norleto', 'norleto');", db))
+				create.ExecuteNonQuery();
 			foreach (string s in settings.Concat(new[] { "SenderEmail=alarms@example.com", "SendPassword=" + new AxiomEnc.AxiomEnc().IEncrypt("secret", "") }))
 			{
-				SqliteCommand insert = new SqliteCommand("INSERT INTO SystemSettings VALUES (?, ?)", db);
-				insert.Parameters.Add(new SqliteParameter { Value = s.Substring(0, s.IndexOf('=')) });
-				insert.Parameters.Add(new SqliteParameter { Value = s.Substring(s.IndexOf('=') + 1) });
-				insert.ExecuteNonQuery();
+				using (SqliteCommand insert = new SqliteCommand("INSERT INTO SystemSettings VALUES (?, ?)", db))
+				{
+					insert.Parameters.Add(new SqliteParameter { Value = s.Substring(0, s.IndexOf('=')) });
+					insert.Parameters.Add(new SqliteParameter { Value = s.Substring(s.IndexOf('=') + 1) });
+					insert.ExecuteNonQuery();
+				}
 			}
 		}
 		Registry.LocalMachine.CreateSubKey(@"Software\NORLETO\AxiomLT\Folders").SetValue("CurrentSite", site);
@@ -49,7 +53,7 @@ public class MessageServerTests
 		{
 			using (new IntegraServerProcess())
 			{
-				Raise(Site("SMTPServer=127.0.0.1:" + port, "ExchangeServer=0", "SSL=0"), 99, "guard@example.com|Door 3 forced");
+				Raise(Site("SMTPServer=127.0.0.1:" + port, "ExchangeServer=0", "SSL=0"), 99, "guard@example.com|Дверь 3 forced");
 				Assert.True(Helpers.WaitFor(() => smtp.ReceivedEmailCount > 0, 15));
 				Thread.Sleep(2000);
 			}
@@ -58,7 +62,7 @@ public class MessageServerTests
 			Assert.Equal("guard@example.com", mail.ToAddresses[0].Address);
 			Assert.Equal("alarms@example.com", mail.FromAddress.Address);
 			Assert.Equal("Integra32  " + Environment.MachineName, mail.Subject);
-			Assert.Contains("Door 3 forced", mail.MessageParts[0].BodyData);
+			Assert.Contains("Дверь 3 forced", mail.MessageParts[0].BodyData);
 		}
 		finally
 		{
@@ -84,6 +88,18 @@ public class MessageServerTests
 		{
 			Helpers.Stop(ews);
 		}
+	}
+
+	[Fact]
+	public void SettingLookupsLeaveTheSiteDatabaseClosed()
+	{
+		string site = Site("SMTPServer=127.0.0.1");
+		Assert.Equal("127.0.0.1", LanvoNor.IntegraDBConnection.GetSMTPServer());
+		Assert.Equal("", LanvoNor.IntegraDBConnection.GetSSL());
+		ProcessStartInfo open = new ProcessStartInfo("find", "/proc/" + Process.GetCurrentProcess().Id + "/fd -lname \"" + site + "/*\"");
+		open.UseShellExecute = false;
+		open.RedirectStandardOutput = true;
+		Assert.Equal("", Process.Start(open).StandardOutput.ReadToEnd());
 	}
 
 	[Fact]

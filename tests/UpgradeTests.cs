@@ -51,6 +51,15 @@ public class UpgradeTests
 		return package;
 	}
 
+	static string ClientInstall()
+	{
+		string install = Helpers.NewFolder();
+		File.WriteAllText(Path.Combine(install, "LClient.exe"), "old");
+		File.WriteAllText(Path.Combine(install, "Regasm.exe"), "");
+		Directory.CreateDirectory(Path.Combine(install, "Lib"));
+		return install;
+	}
+
 	static void Registry()
 	{
 		Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\Microsoft\DataAccess").SetValue("FullInstallVer", "6.1.7601.17514");
@@ -58,9 +67,11 @@ public class UpgradeTests
 	}
 
 	// What btnStart_Click does before and around BeginUpgrade, on a thread of its own.
-	static bool Upgrade(string package, string install, out string log)
+	static bool Upgrade(string package, string install, out string log, bool dotNet4 = true)
 	{
 		Registry();
+		if (!dotNet4)
+			Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"Software\Microsoft\NET Framework Setup");
 		bool result = false;
 		string text = null;
 		Thread t = new Thread(() =>
@@ -84,10 +95,7 @@ public class UpgradeTests
 	public void ClientInstallWithTwoSites()
 	{
 		string package = Package();
-		string install = Helpers.NewFolder();
-		File.WriteAllText(Path.Combine(install, "LClient.exe"), "old");
-		File.WriteAllText(Path.Combine(install, "Regasm.exe"), "");
-		Directory.CreateDirectory(Path.Combine(install, "Lib"));
+		string install = ClientInstall();
 		string site1 = Site(install, "Default");
 		string site2 = Site(install, "Branch");
 		Query(Path.Combine(site2, "ahb2025.mdb"), "SELECT 1");
@@ -120,6 +128,51 @@ public class UpgradeTests
 		Assert.Equal(1L, Query(Path.Combine(site2, "ahb2025.mdb"), "SELECT COUNT(*) FROM sqlite_master WHERE name = 'Events'"));
 		Assert.DoesNotContain("NotASite", log);
 		Assert.Contains("Upgrade", log);
+	}
+
+	[Fact]
+	public void WithoutDotNet4TheUpgradeStillRuns()
+	{
+		string install = ClientInstall();
+		Site(install, "Default");
+		string log;
+		Assert.True(Upgrade(Package(), install, out log, false));
+	}
+
+	[Fact]
+	public void AFailingScriptFailsTheUpgrade()
+	{
+		string package = Package();
+		File.WriteAllText(Path.Combine(package, "AxSystLT_Panels.sql"), "INSERT INTO Missing VALUES (1)\n");
+		string install = ClientInstall();
+		Site(install, "Default");
+		string log;
+		Assert.False(Upgrade(package, install, out log));
+		Assert.Contains("no such table: Missing", log);
+	}
+
+	[Fact]
+	public void ServiceThatCannotBeCreatedFailsTheUpgrade()
+	{
+		string services = Environment.GetEnvironmentVariable("SERVICE_MANAGER_DIR");
+		string notAFolder = Path.Combine(Helpers.NewFolder(), "services");
+		File.WriteAllText(notAFolder, "");
+		string install = Helpers.NewFolder();
+		File.WriteAllText(Path.Combine(install, "IntegraServer.exe"), "");
+		File.WriteAllText(Path.Combine(install, "Regasm.exe"), "");
+		Directory.CreateDirectory(Path.Combine(install, "Lib"));
+		Directory.CreateDirectory(Path.Combine(install, "Default"));
+		Environment.SetEnvironmentVariable("SERVICE_MANAGER_DIR", notAFolder);
+		try
+		{
+			string log;
+			Assert.False(Upgrade(Package(), install, out log));
+			Assert.DoesNotContain("Service Created", log);
+		}
+		finally
+		{
+			Environment.SetEnvironmentVariable("SERVICE_MANAGER_DIR", services);
+		}
 	}
 
 	// The process the service-manager stand-in records for a running service.

@@ -82,7 +82,7 @@ namespace Upgrade
 
                 //(b) create service
                 
-                if (SC_HANDLE_SCM.ToInt32()!= 0)
+                if (SC_HANDLE_SCM != IntPtr.Zero)
                 {
                     // The service is created auto-start, in its own process, with no load order
                     // group and running as LocalSystem because the account and password are null;
@@ -90,7 +90,7 @@ namespace Upgrade
                     IntPtr SC_HANDLE = CreateService(SC_HANDLE_SCM, svcname, svcDisplayname, SERVICE_ALL_ACCESS, SERVICE_WIN32_OWN_PROCESS, SERVICE_AUTO_START, SERVICE_ERROR_NORMAL, svcpath, null, 0, sDependency, null,null);                    
                 // A zero handle means creation failed; only the manager handle exists here, so it
                 // is the only one closed.
-                if (SC_HANDLE.ToInt32() == 0)
+                if (SC_HANDLE == IntPtr.Zero)
                     {
                         CloseServiceHandle(SC_HANDLE_SCM);
                         return false;
@@ -102,12 +102,13 @@ namespace Upgrade
                     // retry must remove it or detect it with ServiceExists first.
                     if (resultSC_START == 0)                    
                         {
+                        CloseServiceHandle(SC_HANDLE);
+                        CloseServiceHandle(SC_HANDLE_SCM);
                         return false;
                     }
                     else
                     {
-                        // Only the manager handle is closed on this path; the service handle
-                        // returned by CreateService stays open.
+                        CloseServiceHandle(SC_HANDLE);
                         CloseServiceHandle(SC_HANDLE_SCM);
 
                         mpUtil.WritetoFile("Service Created");
@@ -141,16 +142,17 @@ namespace Upgrade
             // GENERIC_WRITE on the manager is enough here because deletion rights are asked for on
             // the service handle itself.
             IntPtr sc_hndl = OpenSCManager(null, null, GENERIC_WRITE);
-            if (sc_hndl.ToInt32() != 0)
+            if (sc_hndl != IntPtr.Zero)
             {
                 // The third argument is passed as the desired access for the service, so DELETE is
                 // the only right requested.
                 IntPtr sc_svc_hndl = OpenService(sc_hndl, svcName, DELETE);
-                if (sc_svc_hndl.ToInt32() != 0)
+                if (sc_svc_hndl != IntPtr.Zero)
                 {
                     // DeleteService only marks the service for deletion; it disappears once every
                     // handle to it is closed and the service has stopped.
                     int ret_val = DeleteService(sc_svc_hndl);
+                    CloseServiceHandle(sc_svc_hndl);
                     if (ret_val != 0)
                     {
                         CloseServiceHandle(sc_hndl);
@@ -166,6 +168,7 @@ namespace Upgrade
                 {
                     // Returns false both when the service is missing and when DELETE access is
                     // refused; the last error is not read to tell them apart.
+                    CloseServiceHandle(sc_hndl);
                     return false;
                 }
             }

@@ -146,13 +146,15 @@ namespace Upgrade
                 exepro.Start();
                 if (DebugMode)
                 {
-                    // Standard output is read to the end before standard error; a child that fills
-                    // the error pipe first can block both sides.
+                    // Standard error is read alongside standard output, so a child that fills the
+                    // error pipe first cannot block both sides.
+                    System.Threading.Tasks.Task<string> strError = exepro.StandardError.ReadToEndAsync();
                     WritetoFile(exepro.StandardOutput.ReadToEnd());
-                    WritetoFile(exepro.StandardError.ReadToEnd());
+                    WritetoFile(strError.Result);
                     
                 }
                 exepro.WaitForExit();
+                exepro.Close();
                 
                 // True only means regsvr32 ran; its exit code is not checked, so a failed
                 // registration still returns true.
@@ -196,11 +198,13 @@ namespace Upgrade
                 exepro.Start();
                 if (DebugMode)
                 {
+                    System.Threading.Tasks.Task<string> strError = exepro.StandardError.ReadToEndAsync();
                     WritetoFile(exepro.StandardOutput.ReadToEnd());
-                    WritetoFile(exepro.StandardError.ReadToEnd());
+                    WritetoFile(strError.Result);
 
                 }
                 exepro.WaitForExit();
+                exepro.Close();
                 return true;
                 }
                 else
@@ -242,12 +246,14 @@ namespace Upgrade
                 exepro.Start();
                 if (DebugMode)
                 {
+                    System.Threading.Tasks.Task<string> strError = exepro.StandardError.ReadToEndAsync();
                     WritetoFile(exepro.StandardOutput.ReadToEnd());
-                    WritetoFile(exepro.StandardError.ReadToEnd());
+                    WritetoFile(strError.Result);
 
                 }
                 // Unlike RegisterTypeLib this does not wait for the process, so the tool may still
-                // be running when true is returned.
+                // be running when true is returned; Close only lets go of it.
+                exepro.Close();
                 return true;
                 }
                 else
@@ -382,18 +388,21 @@ namespace Upgrade
                         start.RedirectStandardError = true;
                     }
                     start.WorkingDirectory = WorkingDir;
-                    // The file name and screen name are added without quotes, so paths containing
-                    // spaces split into separate netsh arguments.
-                    start.Arguments = "firewall add allowedprogram " + fname + " " + screenname + " Enable ";
+                    // The file name and screen name are quoted, so paths containing spaces stay one
+                    // netsh argument each.
+                    start.Arguments = "firewall add allowedprogram \"" + fname + "\" \"" + screenname + "\" Enable ";
 
                     System.Diagnostics.Process exepro = new System.Diagnostics.Process();
                     exepro.StartInfo = start;
                     exepro.Start();
                     if (DebugMode)
                     {
+                        System.Threading.Tasks.Task<string> strError = exepro.StandardError.ReadToEndAsync();
                         WritetoFile(exepro.StandardOutput.ReadToEnd());
+                        WritetoFile(strError.Result);
                     }
                     exepro.WaitForExit();
+                    exepro.Close();
                     WritetoFile("Firewall Exception Added" + fname.ToString());
                     return true;
                 }

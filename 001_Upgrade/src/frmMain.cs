@@ -388,14 +388,19 @@ namespace Upgrade
         {
             Microsoft.Win32.RegistryKey lpKey;
             lpKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\NET Framework Setup\NDP\v4\Full");
-            string strVersion =  lpKey.GetValue("Release").ToString();
-            // Release values below 378389 are treated as older than .NET Framework 4.5, and the
-            // bundled installer runs quietly without restarting.
+            string strVersion = "0";
+            if (lpKey != null)
+            {
+                strVersion = lpKey.GetValue("Release", "0").ToString();
+                lpKey.Close();
+            }
+            // Release values below 378389, or none, are treated as older than .NET Framework 4.5,
+            // and the bundled installer runs quietly without restarting.
             if(Convert.ToDouble(strVersion) <378389)
             {
                 if(File.Exists(mstrSourcePath + "dotnetfx45_full_x86_x64.exe"))
                 {
-                    mpUtil.RegisterTypeLib(mstrSourcePath , "dotnetfx45_full_x86_x64.exe /q /norestart " );	
+                    mpUtil.RegisterTypeLib(mstrSourcePath , "/c dotnetfx45_full_x86_x64.exe /q /norestart " );	
                 }
             }
         }
@@ -405,10 +410,11 @@ namespace Upgrade
             Microsoft.Win32.RegistryKey lpKey;
             lpKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\DataAccess");
             string strVersion =  lpKey.GetValue("FullInstallVer").ToString();
+            lpKey.Close();
             string strSubStr = strVersion.Substring(0,3);
             // Only the first three characters of the version string are compared, e.g.
             // "2.81.1117.0" becomes 2.8, which is not below 2.7, so no install happens.
-            if(Convert.ToDouble(strSubStr) <2.7)
+            if(Convert.ToDouble(strSubStr, System.Globalization.CultureInfo.InvariantCulture) <2.7)
             {
                 if(File.Exists(mstrSourcePath + "mdac_typ.exe"))
                 {
@@ -421,8 +427,8 @@ namespace Upgrade
         {
             try
             {
-                // InstallMDAC and InstalldotNet45 read registry values without a null check; a
-                // missing key throws and fails the upgrade through the outer catch.
+                // InstallMDAC reads its registry value without a null check; a missing key throws
+                // and fails the upgrade through the outer catch.
                 InstallMDAC();
                 SetMachineType();
                 if(mbServer)
@@ -471,9 +477,11 @@ namespace Upgrade
                         // Per site, the voiddate column is created before scripts run and before
                         // data is updated, since later steps may rely on it.
                         CreateDefaultColumns(path);
-                        // The result of ExecuteScripts is not checked, so a script failure is only
-                        // logged and the upgrade continues.
-                        ExecuteScripts(path);
+                        // A script failure is logged by ExecuteScripts and fails the upgrade.
+                        if(!ExecuteScripts(path))
+                        {
+                            return false;
+                        }
                         // UpdateData rethrows its errors, so a failure here aborts the whole
                         // upgrade through the outer catch.
                         UpdateData (path);
@@ -551,6 +559,10 @@ namespace Upgrade
                 {  
                     chkStatus = objServiceInstaller.InstallService(mstrIntegraPath + "IntegraServer.exe","Integra32Server","Integra32 Server",null);
                     Console.WriteLine(chkStatus);
+                    if(!chkStatus)
+                    {
+                        return false;
+                    }
                 }
                 objServiceInstaller = null;
                 return true;
@@ -572,6 +584,10 @@ namespace Upgrade
                 {
                             chkStatus = objServiceInstaller.InstallService(mstrIntegraPath + "IntegraMessageServer.exe","IntegraMessageServer","Integra32 Message Server","Integra32Server");
                     Console.WriteLine(chkStatus);
+                    if(!chkStatus)
+                    {
+                        return false;
+                    }
                 }
                 objServiceInstaller = null;
                 return true;
@@ -943,11 +959,11 @@ namespace Upgrade
         {	
             if(File.Exists(sitepath + "\\AxUserLT.mdb") && File.Exists(sitepath + "\\AxLogxLT.mdb") && File.Exists(sitepath + "\\AxSystLT.mdb"))
             {
+                DataCenter oDBCenter = new DataCenter ();	
                 try
                 {
                     int iScript = 1;
                     string strScriptFilename;
-                    DataCenter oDBCenter = new DataCenter ();	
                     mpUtil.WritetoFile("==== Executing Scripts ====");
                     Additem("==== Executing Scripts ====");
                     while (true)
@@ -1012,6 +1028,7 @@ namespace Upgrade
                 catch (Exception ex)
                 {
                     mpUtil.WritetoFile(ex.ToString() );
+                    oDBCenter.CloseDatabase();
                     return false;
                 }
             }
@@ -1041,6 +1058,7 @@ namespace Upgrade
                 // including a missing key, leaves the text box empty.
                 lpKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(@"Software\NORLETO\AxiomLT\Folders");
                 txtIntegraPath.Text = lpKey.GetValue("Database").ToString();
+                lpKey.Close();
             }
             catch
             {
@@ -1058,11 +1076,11 @@ namespace Upgrade
         }
         private void CreateDefaultColumns(string sitepath)
         {
+            DataCenter oDBCenter = new DataCenter ();	
             try
             {
                 mpUtil.WritetoFile("Creating Special columns");
                 Additem("Creating Special columns");
-                DataCenter oDBCenter = new DataCenter ();	
                 oDBCenter.SetDatabase (sitepath,"AxUserLT.mdb");
                 // This adds the voiddate column to Cards with the given default date, and runs
                 // once for each site.
@@ -1073,6 +1091,7 @@ namespace Upgrade
             }
             catch(Exception ex)
             {
+                oDBCenter.CloseDatabase();
                 MessageBox.Show(ex.ToString() + "@@ CreateDefaultColumns");
             }			
         }	
@@ -1126,8 +1145,8 @@ namespace Upgrade
                 string [] dbnames = Directory.GetFiles (sitepath);
                 foreach(string fname in dbnames)
                 {
-                    // Errors on one archive are swallowed so the remaining archives are still
-                    // processed; a failed one is not logged.
+                    // Errors on one archive are logged and its database closed, so the remaining
+                    // archives are still processed.
                     try
                     {
                         archiveDbPath = fname;
@@ -1154,8 +1173,10 @@ namespace Upgrade
                             pDBCenter.CloseDatabase();
                         }
                     }
-                    catch
+                    catch(Exception ex)
                     {
+                        mpUtil.WritetoFile(ex.ToString());
+                        pDBCenter.CloseDatabase();
                     }
                 }
             }

@@ -36,7 +36,7 @@ namespace AxiomEnc
 			System.Security.Cryptography.ICryptoTransform objTransform = pTDes.CreateDecryptor();
 			
 			byteBuff = Convert.FromBase64String(TexttoDecrypt);
-			strDecrypted = Encoding.ASCII.GetString(objTransform.TransformFinalBlock(byteBuff, 0, byteBuff.Length));
+			strDecrypted = Encoding.UTF8.GetString(objTransform.TransformFinalBlock(byteBuff, 0, byteBuff.Length));
 			return strDecrypted;
 		}
 		
@@ -49,7 +49,7 @@ namespace AxiomEnc
 
 			pTDes.Mode = CipherMode.ECB;
 			System.Security.Cryptography.ICryptoTransform objTransform = pTDes.CreateEncryptor();
-			buff = Encoding.ASCII.GetBytes(TextToEncrypt);
+			buff = Encoding.UTF8.GetBytes(TextToEncrypt);
 			strEncrypted = Convert.ToBase64String(objTransform.TransformFinalBlock(buff, 0, buff.Length));
             return strEncrypted;
 		}

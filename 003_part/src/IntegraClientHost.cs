@@ -50,7 +50,7 @@ public class IntegraClientHost : MarshalByRefObject
         {
             strLocalPort = rk.GetValue("LocalPort", "2002").ToString();
             strRemotePort = rk.GetValue("RemotePort", "2001").ToString();
-            strServerName = rk.GetValue("ServerName").ToString();
+            strServerName = rk.GetValue("ServerName", "localhost").ToString();
             rk.Close();
         }
         else
@@ -94,9 +94,12 @@ public class IntegraClientHost : MarshalByRefObject
         // Register event
         ServerIgr.IntegraEvent += new IntegraEventHandler(OnServerMessage);
 
-        // Start a thread to shake hand with server
-        Thread SheakHandThread = new Thread(new ThreadStart(ShakeHand));
-        SheakHandThread.Start();
+        // Start a thread to shake hand with server, once: a reconnect keeps the running one
+        if (SheakHandThread == null)
+        {
+            SheakHandThread = new Thread(new ThreadStart(ShakeHand));
+            SheakHandThread.Start();
+        }
     }
     private string strdbpath = "";
     private string mstrServer_Status = "";
@@ -262,6 +265,7 @@ public class IntegraClientHost : MarshalByRefObject
     // Server Connection Objects
     private IIntegraServer ServerIgr;
     private System.Runtime.Remoting.Channels.Tcp.TcpChannel mpChannel;
+    private Thread SheakHandThread;
     private System.Diagnostics.EventLog IntegraLog;
 
     #endregion

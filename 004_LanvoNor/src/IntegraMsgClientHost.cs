@@ -147,7 +147,7 @@ public class IntegraMsgClientHost
         for (int i = 0; i < sdata.Length; i++)
         {
             char c = sdata[i];
-            if (!((c <= 31 || c >= 253) && c != '\t' && c != '\n' && c != '\r'))
+            if (!((c <= 31 || (c >= 253 && c <= 255)) && c != '\t' && c != '\n' && c != '\r'))
             {
                 sb.Append(c);
             }
@@ -216,7 +216,11 @@ public class IntegraMsgClientHost
         sData = CleansData(sData);
         bool flag = false;
         RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"SoftWare", RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+        RegistryKey rkSoftWare = rk;
         rk = rk.OpenSubKey(@"NORLETO\AxiomLT\User", RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
+        rkSoftWare.Close();
+        if (rk != null)
+            rk.Close();
         AxiomEnc.AxiomEnc aEnc = new AxiomEnc.AxiomEnc();
         try
         {

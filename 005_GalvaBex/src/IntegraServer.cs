@@ -114,7 +114,7 @@ public class IntegraServer:MarshalByRefObject, IIntegraServer
 				{
 					try
 					{
-						IAsyncResult result=ie.BeginInvoke(this,cid,(int)sm,pid,data,null,null);
+						IAsyncResult result=ie.BeginInvoke(this,cid,(int)sm,pid,data,new AsyncCallback(OnSendMessageDone),ie);
 	
 					}
 					catch
@@ -126,6 +126,22 @@ public class IntegraServer:MarshalByRefObject, IIntegraServer
 
 			}
 	
+		}
+	}
+	//a subscriber whose call failed, such as a client that is gone, is removed
+	private void OnSendMessageDone(IAsyncResult result)
+	{
+		IntegraEventHandler ie=(IntegraEventHandler)result.AsyncState;
+		try
+		{
+			ie.EndInvoke(result);
+		}
+		catch
+		{
+			lock(this)
+			{
+				IntegraEvent-=ie;
+			}
 		}
 	}
 	public void Connect(string DBPath,string MachineName)
@@ -180,7 +196,8 @@ public class IntegraServer:MarshalByRefObject, IIntegraServer
 	{
 		lock(this)
 		{
-			ServerVB.LoadAlarms();
+			if(ServerVB!=null)
+				ServerVB.LoadAlarms();
 		}
 	}
 	public string SendCommand(string ClientID,int CommandID,string Data,Array aData,string MachineName)

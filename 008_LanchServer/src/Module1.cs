@@ -42,8 +42,9 @@ namespace LanchServer
 							}
 							catch (Exception ex) {
 								// Each service's error is set then cleared, so one failure never
-								// stops the others.
+								// stops the others; the exit code reports it.
 								ProjectData.SetProjectError(ex);
+								Environment.ExitCode = 1;
 								ProjectData.ClearProjectError();
 							}
 							// This only clears the variable. _with1 keeps the same controller for
@@ -98,12 +99,13 @@ namespace LanchServer
 								
 								System.Threading.Thread.Sleep(100);
 								// Waits at most 30 seconds. On timeout it throws, the outer catch
-								// swallows it, and Start is skipped.
+								// reports it in the exit code, and Start is skipped.
 								_with3.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(30));
 								_with3.Start();
 							}
 							catch (Exception ex8) {
 								ProjectData.SetProjectError(ex8);
+								Environment.ExitCode = 1;
 								ProjectData.ClearProjectError();
 							}
 							myServiceController3 = null;

@@ -206,6 +206,8 @@ namespace NORLETO.EmailComponent
         // Timeout is in milliseconds, so 100000 means 100 seconds.
         smtpClient.Timeout = 100000;
         smtpClient.Send(mailMessage);
+        smtpClient.Dispose();
+        mailMessage.Dispose();
       }
       catch (Exception ex)
       {

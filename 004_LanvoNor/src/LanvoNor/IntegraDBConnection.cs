@@ -104,11 +104,16 @@ namespace LanvoNor
                 else
                 {
                     ret = string.Empty;
+                    rdr.Close();
                 }
             }
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                cnn.Close();
             }
 
             return ret;
@@ -216,6 +221,7 @@ namespace LanvoNor
                     throw new Exception("InstallRoot not Found ..");
 
                 ret = Convert.ToString(rk.GetValue("CurrentSite"));
+                rk.Close();
                 if (string.IsNullOrEmpty(ret))
                 {
                     ret = "C:\\Integra32\\Default\\";
