@@ -80,7 +80,7 @@ public class UpgradeTests
 			foreach (var f in new[] { Tuple.Create("mstrSourcePath", package + "\\"), Tuple.Create("mstrIntegraPath", install + "\\"), Tuple.Create("mstrIniFilePath", package + "\\IntegraUpgrade.ini") })
 				typeof(frmMain).GetField(f.Item1, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, f.Item2);
 			result = (bool)typeof(frmMain).GetMethod("BeginUpgrade", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, null);
-			new Utililities().CloseLogFile();
+			new Utilities().CloseLogFile();
 			text = File.ReadAllText(Path.Combine(System.Windows.Forms.Application.StartupPath, "UpgradeInfo.log"));
 		});
 		t.IsBackground = true;
@@ -231,7 +231,7 @@ public class UpgradeTests
 		Thread t = new Thread(() =>
 		{
 			frmMain form = new frmMain();
-			typeof(frmMain).GetMethod("Form1_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+			typeof(frmMain).GetMethod("frmMain_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
 			text = ((System.Windows.Forms.TextBox)typeof(frmMain).GetField("txtIntegraPath", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).Text;
 		});
 		t.SetApartmentState(ApartmentState.STA);

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.ServiceProcess;
-using Upgrade;
 
 namespace Upgrade
 {
@@ -10,10 +9,10 @@ namespace Upgrade
     public class ServiceInstaller
     {
         /// <summary>
-        /// Every instance logs through the same static writer in Utililities, so all messages go to
+        /// Every instance logs through the same static writer in Utilities, so all messages go to
         /// one log file.
         /// </summary>
-        Utililities mpUtil = new Utililities();
+        Utilities mpUtil = new Utilities();
         [DllImport("advapi32.dll")]
         public static extern IntPtr OpenSCManager(string IPMachineName, string IPSCDB, int scParameter); 
         [DllImport("advapi32.dll")]

@@ -36,7 +36,7 @@ namespace Upgrade
         private string mstrIntegraPath;
         private string mstrSourcePath = Application.StartupPath + @"\";
         private string mstrIniFilePath;
-        Utililities mpUtil = new Utililities();
+        Utilities mpUtil = new Utilities();
         public frmMain()
         {
             //
@@ -256,8 +256,8 @@ namespace Upgrade
 			this.Name = "frmMain";
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
 			this.Text = "Integra32 upgrade";
-			this.Closing += new System.ComponentModel.CancelEventHandler(this.Form1_Closing);
-			this.Load += new System.EventHandler(this.Form1_Load);
+			this.Closing += new System.ComponentModel.CancelEventHandler(this.frmMain_Closing);
+			this.Load += new System.EventHandler(this.frmMain_Load);
 			this.grpBox.ResumeLayout(false);
 			this.grpBox1.ResumeLayout(false);
 			this.ResumeLayout(false);
@@ -526,19 +526,18 @@ namespace Upgrade
             
             try
             {
-                bool chkStatus ;
                 ServiceInstaller objServiceInstaller = new ServiceInstaller(); 
                 if(action.ToLower() == "stop") 
                 {
-                    chkStatus = objServiceInstaller.StartStopService("Integra32Server","stop");
-                    chkStatus = objServiceInstaller.StartStopService("IntegraMessageServer","stop");
+                    objServiceInstaller.StartStopService("Integra32Server","stop");
+                    objServiceInstaller.StartStopService("IntegraMessageServer","stop");
                 }
                  
                 if(action.ToLower() == "start") 
                 {
                     
-                        chkStatus = objServiceInstaller.StartStopService("Integra32Server","start");
-                        chkStatus = objServiceInstaller.StartStopService("IntegraMessageServer","start");
+                        objServiceInstaller.StartStopService("Integra32Server","start");
+                        objServiceInstaller.StartStopService("IntegraMessageServer","start");
                 }
             }
             catch
@@ -564,7 +563,6 @@ namespace Upgrade
                         return false;
                     }
                 }
-                objServiceInstaller = null;
                 return true;
             }
             catch(Exception ex)
@@ -589,7 +587,6 @@ namespace Upgrade
                         return false;
                     }
                 }
-                objServiceInstaller = null;
                 return true;
             }
             catch(Exception ex)
@@ -670,28 +667,28 @@ namespace Upgrade
                     if(fileTransfer )
                     {
                         bool resultStatus = false;
-                        int loopCount = strFileNames.IndexOf("C");
-                        if(loopCount != -1  && mbClient)
+                        int index = strFileNames.IndexOf("C");
+                        if(index != -1  && mbClient)
                         {
-                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName.ToString(),mstrIntegraPath + oFileInfo.Name,true);
+                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName,mstrIntegraPath + oFileInfo.Name,true);
                             if (resultStatus)
                             {
-                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name.ToString());
-                                Additem ("Copied File :  " + oFileInfo.Name.ToString());
+                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name);
+                                Additem ("Copied File :  " + oFileInfo.Name);
                             }
                             else
                             {
                                 return false;
                             }
                         }
-                        loopCount = strFileNames.IndexOf("S");
-                        if(loopCount != -1 && mbServer )
+                        index = strFileNames.IndexOf("S");
+                        if(index != -1 && mbServer )
                         {
-                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName.ToString(),mstrIntegraPath + oFileInfo.Name,true);
+                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName,mstrIntegraPath + oFileInfo.Name,true);
                             if (resultStatus)
                             {
-                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name.ToString());
-                                Additem ("Copied File :  " + oFileInfo.Name.ToString());
+                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name);
+                                Additem ("Copied File :  " + oFileInfo.Name);
                             }
                             else
                             {
@@ -705,11 +702,9 @@ namespace Upgrade
                         {
                             if(oFileInfo.Name.EndsWith(".dll") || oFileInfo.Name.EndsWith(".ocx") ) 
                             {
-                                bool bStatus;
-                                bStatus = mpUtil.Register(mstrIntegraPath + oFileInfo.Name);
-                                if(!bStatus)
+                                if(!mpUtil.Register(mstrIntegraPath + oFileInfo.Name))
                                 {
-                                    mpUtil.WritetoFile("Registeration Failed  :  " + oFileInfo.Name.ToString());
+                                    mpUtil.WritetoFile("Registeration Failed  :  " + oFileInfo.Name);
                                 }
                             }
                         }
@@ -717,28 +712,28 @@ namespace Upgrade
                     if(bTypeLibFileTransfer )
                     {
                         bool resultStatus = false;
-                        int loopCount = strTlbFileNames.IndexOf("C");
-                        if(loopCount != -1  && mbClient)
+                        int index = strTlbFileNames.IndexOf("C");
+                        if(index != -1  && mbClient)
                         {
-                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName.ToString(),mstrIntegraPath  + @"Lib\" +  oFileInfo.Name,true);
+                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName,mstrIntegraPath  + @"Lib\" +  oFileInfo.Name,true);
                             if (resultStatus)
                             {
-                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name.ToString());
-                                Additem ("Copied File :  " + oFileInfo.Name.ToString());
+                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name);
+                                Additem ("Copied File :  " + oFileInfo.Name);
                             }
                             else
                             {
                                 return false;
                             }
                         }
-                        loopCount = strTlbFileNames.IndexOf("S");
-                        if(loopCount != -1 && mbServer )
+                        index = strTlbFileNames.IndexOf("S");
+                        if(index != -1 && mbServer )
                         {
-                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName.ToString(),mstrIntegraPath  + @"Lib\" +  oFileInfo.Name,true);
+                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName,mstrIntegraPath  + @"Lib\" +  oFileInfo.Name,true);
                             if (resultStatus)
                             {
-                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name.ToString());
-                                Additem ("Copied File :  " + oFileInfo.Name.ToString());
+                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name);
+                                Additem ("Copied File :  " + oFileInfo.Name);
                             }
                             else
                             {
@@ -749,11 +744,9 @@ namespace Upgrade
                         {
                             if(oFileInfo.Name.EndsWith(".dll") || oFileInfo.Name.EndsWith(".ocx") ) 
                             {
-                                bool bStatus;
-                                bStatus = mpUtil.Register(mstrIntegraPath + @"Lib\" +  oFileInfo.Name);
-                                if(!bStatus)
+                                if(!mpUtil.Register(mstrIntegraPath + @"Lib\" +  oFileInfo.Name))
                                 {
-                                    mpUtil.WritetoFile("Registeration Failed :  " + oFileInfo.Name.ToString());
+                                    mpUtil.WritetoFile("Registeration Failed :  " + oFileInfo.Name);
                                 }
                             }
                         }
@@ -761,28 +754,28 @@ namespace Upgrade
                     if(bDefaultFileTransfer )
                     {
                         bool resultStatus = false;
-                        int loopCount = strDefaultFileNames.IndexOf("C");
-                        if(loopCount != -1  && mbClient)
+                        int index = strDefaultFileNames.IndexOf("C");
+                        if(index != -1  && mbClient)
                         {
-                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName.ToString(),mstrIntegraPath + @"Default\" +   oFileInfo.Name,true);
+                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName,mstrIntegraPath + @"Default\" +   oFileInfo.Name,true);
                             if (resultStatus)
                             {
-                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name.ToString());
-                                Additem ("Copied File :  " + oFileInfo.Name.ToString());
+                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name);
+                                Additem ("Copied File :  " + oFileInfo.Name);
                             }
                             else
                             {
                                 return false;
                             }
                         }
-                        loopCount = strDefaultFileNames.IndexOf("S");
-                        if(loopCount != -1 && mbServer )
+                        index = strDefaultFileNames.IndexOf("S");
+                        if(index != -1 && mbServer )
                         {
-                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName.ToString(),mstrIntegraPath + @"Default\" +   oFileInfo.Name,true);
+                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName,mstrIntegraPath + @"Default\" +   oFileInfo.Name,true);
                             if (resultStatus)
                             {
-                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name.ToString());
-                                Additem ("Copied File :  " + oFileInfo.Name.ToString());
+                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name);
+                                Additem ("Copied File :  " + oFileInfo.Name);
                             }
                             else
                             {
@@ -793,11 +786,9 @@ namespace Upgrade
                         {
                             if(oFileInfo.Name.EndsWith(".dll") || oFileInfo.Name.EndsWith(".ocx") ) 
                             {
-                                bool bStatus;
-                                bStatus = mpUtil.Register(mstrIntegraPath + @"Default\" + oFileInfo.Name);
-                                if(!bStatus)
+                                if(!mpUtil.Register(mstrIntegraPath + @"Default\" + oFileInfo.Name))
                                 {
-                                    mpUtil.WritetoFile("Registeration Failed :  " + oFileInfo.Name.ToString());
+                                    mpUtil.WritetoFile("Registeration Failed :  " + oFileInfo.Name);
                                 }
                             }
                         }
@@ -805,28 +796,28 @@ namespace Upgrade
                     if(bSystFileTransfer )
                     {
                         bool resultStatus = false;
-                        int loopCount = strSystFileNames.IndexOf("C");
-                        if(loopCount != -1  && mbClient)
+                        int index = strSystFileNames.IndexOf("C");
+                        if(index != -1  && mbClient)
                         {
-                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName.ToString(),Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\" + oFileInfo.Name,true);
+                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName,Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\" + oFileInfo.Name,true);
                             if (resultStatus)
                             {
-                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name.ToString());
-                                Additem ("Copied File :  " + oFileInfo.Name.ToString());
+                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name);
+                                Additem ("Copied File :  " + oFileInfo.Name);
                             }
                             else
                             {
                                 return false;
                             }
                         }
-                        loopCount = strSystFileNames.IndexOf("S");
-                        if(loopCount != -1 && mbServer )
+                        index = strSystFileNames.IndexOf("S");
+                        if(index != -1 && mbServer )
                         {
-                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName.ToString(),Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\" + oFileInfo.Name,true);
+                            resultStatus = mpUtil.CopyFile(oFileInfo.FullName,Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\" + oFileInfo.Name,true);
                             if (resultStatus)
                             {
-                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name.ToString());
-                                Additem ("Copied File :  " + oFileInfo.Name.ToString());
+                                mpUtil.WritetoFile ("Copied File :  " + oFileInfo.Name);
+                                Additem ("Copied File :  " + oFileInfo.Name);
                             }
                             else
                             {
@@ -837,11 +828,9 @@ namespace Upgrade
                         {
                             if(oFileInfo.Name.EndsWith(".dll") || oFileInfo.Name.EndsWith(".ocx") ) 
                             {
-                                bool bStatus;
-                                bStatus = mpUtil.Register(Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\" + oFileInfo.Name);
-                                if(!bStatus)
+                                if(!mpUtil.Register(Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\" + oFileInfo.Name))
                                 {
-                                    mpUtil.WritetoFile("Registeration Failed :  " + oFileInfo.Name.ToString());
+                                    mpUtil.WritetoFile("Registeration Failed :  " + oFileInfo.Name);
                                 }
                             }
                         }
@@ -893,7 +882,7 @@ namespace Upgrade
         /// The log is closed when the form closes so that entries written after the last run are
         /// flushed.
         /// </summary>
-        private void Form1_Closing(object sender, System.ComponentModel.CancelEventArgs e)
+        private void frmMain_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             try
             {
@@ -922,8 +911,8 @@ namespace Upgrade
                     // first gap ends registration, and any later entries are ignored.
                     while (true)
                     {
-                        strTlb = mpUtil.ReadIni("Type Library".ToString(),iTlb.ToString(),mstrIniFilePath.ToString());
-                        if(strTlb.ToLower().ToString() =="not found")
+                        strTlb = mpUtil.ReadIni("Type Library",iTlb.ToString(),mstrIniFilePath);
+                        if(strTlb.ToLower() =="not found")
                         {
                             mpUtil.WritetoFile("==== Type Libraries registered ====");
                             Additem("==== Type Libraries registered ====");
@@ -936,8 +925,8 @@ namespace Upgrade
                         {
                             mpUtil.RegisterTypeLib(mstrIntegraPath, " /c RegtLib.exe " + strTlb + ".tlb");
                             mpUtil.RegisterTypeLib(mstrIntegraPath, " /c Regasm.exe " + strTlb + ".dll");
-                            mpUtil.WritetoFile(strTlb.ToString() );
-                            Additem(strTlb.ToString());
+                            mpUtil.WritetoFile(strTlb);
+                            Additem(strTlb);
                         }
                         iTlb++;
                     }
@@ -968,7 +957,7 @@ namespace Upgrade
                     Additem("==== Executing Scripts ====");
                     while (true)
                     {
-                        strScriptFilename = mpUtil.ReadIni("Scripts",iScript.ToString(),mstrIniFilePath.ToString());
+                        strScriptFilename = mpUtil.ReadIni("Scripts",iScript.ToString(),mstrIniFilePath);
                         // This comparison is case-sensitive, unlike the one in
                         // RegisterTypeLibrary; the loop ends only when ReadIni returns exactly
                         // "Not Found", so script keys must be numbered 1, 2, 3 with no gap.
@@ -989,15 +978,14 @@ namespace Upgrade
                                     UpdateArchive(sitepath, strScriptFilename ,  oDBCenter  );
                                 else
                                 {
-                                    string strArchiveDB;	
                                     // The target database name is taken from the first eight
                                     // characters of the script name, e.g. "AxUserLT_update.sql"
                                     // runs against "AxUserLT.mdb"; a name shorter than eight
                                     // characters throws and ends script execution for this site.
-                                    strArchiveDB = strScriptFilename.Substring(0,8) + ".mdb";
-                                    oDBCenter.SetDatabase (sitepath,strArchiveDB);
-                                    mpUtil.WritetoFile(strArchiveDB.ToString() );
-                                    Additem(strArchiveDB.ToString());
+                                    string strDatabase = strScriptFilename.Substring(0,8) + ".mdb";
+                                    oDBCenter.SetDatabase (sitepath,strDatabase);
+                                    mpUtil.WritetoFile(strDatabase);
+                                    Additem(strDatabase);
                                 
                                     StreamReader sr = new StreamReader(mstrSourcePath + strScriptFilename);
                                     string line;
@@ -1040,7 +1028,7 @@ namespace Upgrade
         }
 
 
-        private void Form1_Load(object sender, System.EventArgs e)
+        private void frmMain_Load(object sender, System.EventArgs e)
         {
             
             // The form is shrunk so that only the options panel shows; the status box to the right
@@ -1138,7 +1126,6 @@ namespace Upgrade
         {
             
             string archiveDb;
-            string archiveDbPath;
             string line;
             try
             {
@@ -1149,15 +1136,14 @@ namespace Upgrade
                     // archives are still processed.
                     try
                     {
-                        archiveDbPath = fname;
-                        archiveDb = Path.GetFileName (archiveDbPath );
+                        archiveDb = Path.GetFileName (fname);
                         // Only files whose names start with "ahb" and end with "mdb" are treated
                         // as archive databases.
                         if(archiveDb.ToLower().StartsWith("ahb") && archiveDb.ToLower().EndsWith("mdb"))
                         {
                             pDBCenter.SetDatabase (sitepath,archiveDb);
-                            mpUtil.WritetoFile(archiveDb.ToString() );
-                            Additem(archiveDb.ToString());
+                            mpUtil.WritetoFile(archiveDb);
+                            Additem(archiveDb);
 
                             StreamReader sr = new StreamReader(mstrSourcePath + strScriptFilename);
                             using(sr)

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 namespace Upgrade
 {
-    public class Utililities
+    public class Utilities
     {
         /// <summary>
         /// Field order and sizes must match the native OSVERSIONINFOEX layout, since GetVersionEx
@@ -45,7 +45,7 @@ namespace Upgrade
         public static extern short GetVersionEx(ref OSVERSIONINFO OS);
 
         /// <summary>
-        /// Static so every Utililities instance appends to one open log; it stays open until
+        /// Static so every Utilities instance appends to one open log; it stays open until
         /// CloseLogFile.
         /// </summary>
         private static StreamWriter SW;
@@ -59,7 +59,7 @@ namespace Upgrade
                 System.Text.StringBuilder temp = new System.Text.StringBuilder(255);
                 // When the key or section is missing the default "Not Found" is copied into the
                 // buffer; values longer than 254 characters are cut off.
-                int Location = GetPrivateProfileString(Section, Key, "Not Found", temp, 255, InifileName);
+                GetPrivateProfileString(Section, Key, "Not Found", temp, 255, InifileName);
                 return temp.ToString();
             }
             catch (Exception myerror)
@@ -298,20 +298,18 @@ namespace Upgrade
                 string osName = "";
                 bool rc = false;
 
-                OSVERSIONINFO osvi;
-                osvi = new OSVERSIONINFO();
+                OSVERSIONINFO osvi = new OSVERSIONINFO();
                 // The size field must be set before the call or GetVersionEx rejects the
                 // structure.
                 osvi.dwOSVersionInfoSize = Marshal.SizeOf(typeof(OSVERSIONINFO));
-                int bOsVersionInfoEx = GetVersionEx(ref osvi);
+                GetVersionEx(ref osvi);
 
                 // Only NT-family 5.x is considered: 5.1 maps to XP and 5.2 to Server 2003; any
                 // other version, including 6 and later, returns false.
                 if (osvi.dwPlatformID == VER_PLATFORM_WIN32_NT && osvi.dwMajorVersion >= 5)
                 {
-                    string servicePack = (osvi.szCSDVersion);
-                    int iVersion = osvi.dwMajorVersion;
-                    switch (iVersion)
+                    string servicePack = osvi.szCSDVersion;
+                    switch (osvi.dwMajorVersion)
                     {
                         case 5: switch (osvi.dwMinorVersion)
                             {
@@ -403,7 +401,7 @@ namespace Upgrade
                     }
                     exepro.WaitForExit();
                     exepro.Close();
-                    WritetoFile("Firewall Exception Added" + fname.ToString());
+                    WritetoFile("Firewall Exception Added" + fname);
                     return true;
                 }
                 else
@@ -423,9 +421,7 @@ namespace Upgrade
         {
             try
             {
-                uint Hex = 0;
-
-                Hex = Convert.ToUInt32(Dec);
+                uint Hex = Convert.ToUInt32(Dec);
 
                 // Example: "65" gives 65, formatted "U+041", parsed back from "041" as hex 0x41,
                 // which is "A"; input above 0xFFFF is cut down to 16 bits by the char cast.
