@@ -28,7 +28,6 @@ namespace AxiomEnc
 		private string Decrypt(string TexttoDecrypt)
 		{
 			byte[] byteBuff;
-			string strDecrypted=null;
 			
 			pTDes.Key = pMD5.ComputeHash(ASCIIEncoding.ASCII.GetBytes(DefaultKey));
 			
@@ -36,22 +35,19 @@ namespace AxiomEnc
 			System.Security.Cryptography.ICryptoTransform objTransform = pTDes.CreateDecryptor();
 			
 			byteBuff = Convert.FromBase64String(TexttoDecrypt);
-			strDecrypted = Encoding.UTF8.GetString(objTransform.TransformFinalBlock(byteBuff, 0, byteBuff.Length));
-			return strDecrypted;
+			return Encoding.UTF8.GetString(objTransform.TransformFinalBlock(byteBuff, 0, byteBuff.Length));
 		}
 		
 		private string Encrypt(string TextToEncrypt)
 		{
 			byte[] buff;
-			string strEncrypted=null;
 
             pTDes.Key = pMD5.ComputeHash(ASCIIEncoding.ASCII.GetBytes(DefaultKey));
 
 			pTDes.Mode = CipherMode.ECB;
 			System.Security.Cryptography.ICryptoTransform objTransform = pTDes.CreateEncryptor();
 			buff = Encoding.UTF8.GetBytes(TextToEncrypt);
-			strEncrypted = Convert.ToBase64String(objTransform.TransformFinalBlock(buff, 0, buff.Length));
-            return strEncrypted;
+			return Convert.ToBase64String(objTransform.TransformFinalBlock(buff, 0, buff.Length));
 		}
         public string IEncrypt(string TexttoEncrypt, string Key)
         {
