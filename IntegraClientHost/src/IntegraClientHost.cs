@@ -95,10 +95,10 @@ public class IntegraClientHost : MarshalByRefObject
         ServerIgr.IntegraEvent += new IntegraEventHandler(OnServerMessage);
 
         // Start a thread to shake hand with server, once: a reconnect keeps the running one
-        if (SheakHandThread == null)
+        if (ShakeHandThread == null)
         {
-            SheakHandThread = new Thread(new ThreadStart(ShakeHand));
-            SheakHandThread.Start();
+            ShakeHandThread = new Thread(new ThreadStart(ShakeHand));
+            ShakeHandThread.Start();
         }
     }
     private string strdbpath = "";
@@ -163,9 +163,7 @@ public class IntegraClientHost : MarshalByRefObject
                 Disconnect();
                 Connect();
                 SetDBPath(strdbpath);
-                string sResult;
-                sResult = ServerIgr.SendCommand(ClientID, CommandID, Data, (Array)aData, Environment.MachineName);
-                strResult = sResult;
+                strResult = ServerIgr.SendCommand(ClientID, CommandID, Data, (Array)aData, Environment.MachineName);
                 
             }
 
@@ -206,7 +204,7 @@ public class IntegraClientHost : MarshalByRefObject
         // raise user event
         if (ServerMessage != null)
         {
-            ServerMessage((string)clid, (int)sm, (int)pid, (object)data);
+            ServerMessage(clid, sm, pid, data);
         }
     }
     // write event log
@@ -265,7 +263,7 @@ public class IntegraClientHost : MarshalByRefObject
     // Server Connection Objects
     private IIntegraServer ServerIgr;
     private System.Runtime.Remoting.Channels.Tcp.TcpChannel mpChannel;
-    private Thread SheakHandThread;
+    private Thread ShakeHandThread;
     private System.Diagnostics.EventLog IntegraLog;
 
     #endregion
