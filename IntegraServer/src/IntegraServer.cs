@@ -80,7 +80,7 @@ public class IntegraServer:MarshalByRefObject, IIntegraServer
 			return false;
 		}
 	}
-	private void RemoveFromClientColletion(string MachineName)
+	private void RemoveFromClientCollection(string MachineName)
 	{
 		try
 		{
@@ -183,7 +183,6 @@ public class IntegraServer:MarshalByRefObject, IIntegraServer
 			msg.BodyFormat=System.Web.Mail.MailFormat.Text;
 			System.Web.Mail.SmtpMail.SmtpServer=smtpserver;
 			System.Web.Mail.SmtpMail.Send(msg);
-			msg=null;
 			return true;
 		}
 		catch(Exception ex)
@@ -210,14 +209,13 @@ public class IntegraServer:MarshalByRefObject, IIntegraServer
 					return SERVER_DEAD;
 				if(!(ClientExists(MachineName)))
 					return CLIENT_NOT_FOUND;
-				string RetStr=null;
-				RetStr=ServerVB.SendCommand(ClientID,CommandID,Data,	ref aData);
-				if(CommandID==7)
-					RemoveFromClientColletion(MachineName);
-				if((IntegraEventlcl!=null)&&(IntegraEventlcl.GetInvocationList().Length==1)&&(CommandID==7))
+				string RetStr=ServerVB.SendCommand(ClientID,CommandID,Data,	ref aData);
+				if(CommandID==(int)SystemCommands.LogOff)
+					RemoveFromClientCollection(MachineName);
+				if((IntegraEventlcl!=null)&&(IntegraEventlcl.GetInvocationList().Length==1)&&(CommandID==(int)SystemCommands.LogOff))
 				{
-					Thread cv=new Thread(new ThreadStart(OnExit));
-					cv.Start();
+					Thread exitThread=new Thread(new ThreadStart(OnExit));
+					exitThread.Start();
 				}
 				return RetStr;
 			}
