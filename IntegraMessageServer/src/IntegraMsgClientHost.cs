@@ -48,8 +48,7 @@ public class IntegraMsgClientHost
     private string Connect(string UserID, string Password)
     {
         string dataValue = "";
-        string strX = "";
-        bool flag;
+        string strResult = "";
         string strPath="";
         try
         {
@@ -58,18 +57,18 @@ public class IntegraMsgClientHost
 
             dataValue = UserID + "|" + Password;
             strPath =IntegraDBConnection.GetIntegraRegistryKey();
-            flag = mpServer.SetDBPath(strPath);
-            strX = mpServer.SendCommand(CLIENT_ID_1, 6, dataValue, maDummy);
-            if (strX == SERVER_BUSY)
+            mpServer.SetDBPath(strPath);
+            strResult = mpServer.SendCommand(CLIENT_ID_1, 6, dataValue, maDummy);
+            if (strResult == SERVER_BUSY)
             {
-                return strX;
+                return strResult;
             }
-            return strX;
+            return strResult;
         }
         catch (Exception exception)
         {
             WriteEventlog(exception.ToString());
-            return strX;
+            return strResult;
         }
     }
 
@@ -85,10 +84,8 @@ public class IntegraMsgClientHost
                {
                     byte[] bytes = (byte[])data;
 
-                    string text = "";
-                    text = System.Text.Encoding.GetEncoding(1251).GetString(bytes);
-                    bool flag = SendIntegraEmail(text);
-                    if (!flag)
+                    string text = System.Text.Encoding.GetEncoding(1251).GetString(bytes);
+                    if (!SendIntegraEmail(text))
                     {
                         WriteEventlog("Error on sending message. Please check parameters.");
                     }
@@ -107,10 +104,9 @@ public class IntegraMsgClientHost
 
     private void StartProcessing()
     {
-        byte[] dummy = new byte[1];
         string s = IntegraDBConnection.GetPassword();
 
-        string retValue = Connect("norleto", s);
+        Connect("norleto", s);
         mpTimer.Interval = 1000;
         mpTimer.Enabled = true;
     }
@@ -159,7 +155,7 @@ public class IntegraMsgClientHost
     {
 
         sData = CleansData(sData);
-        bool flag = false;
+        bool bExchange = false;
         RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"SoftWare", RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
         rk = rk.OpenSubKey(@"NORLETO\AxiomLT\User", RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
         if (rk == null)
@@ -170,17 +166,17 @@ public class IntegraMsgClientHost
         try
         {
             string[] sds = sData.Split( '|');
-            flag = IntegraDBConnection.GetExchangeServer()=="1" ? true : false;
+            bExchange = IntegraDBConnection.GetExchangeServer()=="1";
             string strSenderTitle = "Integra32  " + Environment.MachineName;
             string strAttachments = string.Empty;
             string strPassword = aEnc.IDecrypt(IntegraDBConnection.GetPassword(), "");
             try
             {
-                if (flag)
+                if (bExchange)
                 {
                     try
                     {
-                        ExchangeEmailClass.SendExchangeEmail(IntegraDBConnection.GetExchangeServer(), strSenderTitle, sds[1].ToString(), sds[0].ToString(), IntegraDBConnection.GetSenderEmail(), strPassword, strAttachments, 3);
+                        ExchangeEmailClass.SendExchangeEmail(IntegraDBConnection.GetExchangeServer(), strSenderTitle, sds[1], sds[0], IntegraDBConnection.GetSenderEmail(), strPassword, strAttachments, 3);
                     }
                     catch (Exception exc)
                     {
@@ -189,7 +185,7 @@ public class IntegraMsgClientHost
                 }
                 else
                 {
-                    ExchangeEmailClass.SendSMTPEmail(IntegraDBConnection.GetSMTPServer(), strSenderTitle, sds[1].ToString(), sds[0].ToString(), IntegraDBConnection.GetSenderEmail(), strPassword, bool.Parse(IntegraDBConnection.GetSSL ()));
+                    ExchangeEmailClass.SendSMTPEmail(IntegraDBConnection.GetSMTPServer(), strSenderTitle, sds[1], sds[0], IntegraDBConnection.GetSenderEmail(), strPassword, bool.Parse(IntegraDBConnection.GetSSL ()));
                 }
                 return true;
             }
@@ -214,7 +210,7 @@ public class IntegraMsgClientHost
     {
 
         sData = CleansData(sData);
-        bool flag = false;
+        bool bExchange = false;
         RegistryKey rk = Registry.LocalMachine.OpenSubKey(@"SoftWare", RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
         RegistryKey rkSoftWare = rk;
         rk = rk.OpenSubKey(@"NORLETO\AxiomLT\User", RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
@@ -225,7 +221,7 @@ public class IntegraMsgClientHost
         try
         {
             string[] sds = sData.Split('|');
-            flag = IntegraDBConnection.GetExchangeServer() == "1" ? true : false;
+            bExchange = IntegraDBConnection.GetExchangeServer() == "1";
             string strSenderTitle = "Integra32  " + Environment.MachineName;
             string strAttachments = string.Empty;
 
@@ -236,7 +232,7 @@ public class IntegraMsgClientHost
             string strPassword = aEnc.IDecrypt(IntegraDBConnection.GetSenderPassword(), "");
             try
             {
-                if (flag)
+                if (bExchange)
                 {
                     try
                     {
@@ -244,7 +240,7 @@ public class IntegraMsgClientHost
                         {
                             return false;
                         }
-                        ExchangeEmailClass.SendExchangeEmail(IntegraDBConnection.GetSMTPServer(), strSenderTitle, sds[1].ToString(), sds[0].ToString(), IntegraDBConnection.GetSenderEmail(), strPassword, strAttachments, 3);
+                        ExchangeEmailClass.SendExchangeEmail(IntegraDBConnection.GetSMTPServer(), strSenderTitle, sds[1], sds[0], IntegraDBConnection.GetSenderEmail(), strPassword, strAttachments, 3);
                     }
                     catch (Exception exc)
                     {
@@ -257,14 +253,14 @@ public class IntegraMsgClientHost
                     {
                         return false;
                     }
-                    bool bl = (IntegraDBConnection.GetSSL() == "1" ? true : false); ;
-                    ExchangeEmailClass.SendSMTPEmail(IntegraDBConnection.GetSMTPServer(), strSenderTitle, sds[1].ToString(), sds[0].ToString(), IntegraDBConnection.GetSenderEmail(), strPassword, bl);
+                    bool bl = IntegraDBConnection.GetSSL() == "1";
+                    ExchangeEmailClass.SendSMTPEmail(IntegraDBConnection.GetSMTPServer(), strSenderTitle, sds[1], sds[0], IntegraDBConnection.GetSenderEmail(), strPassword, bl);
                 }
                 return true;
             }
             catch (Exception exc)
             {
-                WriteEventlog(DateTime.Now.ToLongDateString() + "--Error on SendEmail:" + exc.Message.ToString());
+                WriteEventlog(DateTime.Now.ToLongDateString() + "--Error on SendEmail:" + exc.Message);
                 return false;
             }
             finally

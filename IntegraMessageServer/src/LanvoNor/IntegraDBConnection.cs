@@ -2,17 +2,15 @@ using System;
 using System.Data;
 using System.Data.OleDb;
 using System.Security.AccessControl;
-using System.Text;
 using Microsoft.Win32;
 using System.Management;
-using AxiomEnc;
 
 namespace LanvoNor
 {
     public class IntegraDBConnection
     {
 
-        #region Public Mothods
+        #region Public Methods
         public static string GetSender()
         {
             return GetSystemSettingsByKey("Sender");
@@ -37,7 +35,7 @@ namespace LanvoNor
         {
             return GetSystemSettingsByKey("SSL");
         } 
-        #endregion Public Mothods
+        #endregion Public Methods
 
         #region Global Function
 
@@ -90,8 +88,6 @@ namespace LanvoNor
                 cmd.Connection = cnn;
                 if (parameters != null)
                     cmd.Parameters.AddRange(parameters);
-                OleDbDataAdapter da = new OleDbDataAdapter(cmd);
-
                 OleDbDataReader rdr=cmd.ExecuteReader();
                 if (rdr.HasRows)
                 {
@@ -127,8 +123,8 @@ namespace LanvoNor
             string strSql = "Select TOP 1 * from [" + tblName.Replace("]", string.Empty) + "] where Valuename = Exchangeserver";
             OleDbDataAdapter adapter1 = new OleDbDataAdapter(strSql, conn1);
             adapter1.Fill(schemaFields);
-            int indxRow = schemaFields.Columns.IndexOf(fldName);
-            if (indxRow == -1)
+            int indxColumn = schemaFields.Columns.IndexOf(fldName);
+            if (indxColumn == -1)
             {
                 flag = false;
             }
@@ -143,10 +139,7 @@ namespace LanvoNor
         }
         private static OleDbConnection OpenDatabase()
         {
-            OleDbConnection dbCon = new OleDbConnection
-                                (BuildConnectionString());
-
-            return dbCon;
+            return new OleDbConnection(BuildConnectionString());
         }
         private static string BuildConnectionString()
         {
@@ -162,12 +155,9 @@ namespace LanvoNor
             string objValue = string.Empty;
             try
             {
-                IAxiomEnc objAEnc = new AxiomEnc.AxiomEnc();
                 string strSql = "Select ValueData From SystemSettings Where ValueName=?";
-                StringBuilder sb = new StringBuilder();
-                sb.Append(strSql);
 
-                objValue = ExecuteDataReader(sb.ToString(), new OleDbParameter("@ValueName", keyVal ?? string.Empty));
+                objValue = ExecuteDataReader(strSql, new OleDbParameter("@ValueName", keyVal ?? string.Empty));
             }
             catch (Exception ex)
             {
@@ -182,10 +172,7 @@ namespace LanvoNor
             string objValue = string.Empty;
             try
             {
-                IAxiomEnc objAEnc = new AxiomEnc.AxiomEnc();
-                StringBuilder sb = new StringBuilder();
-                sb.Append("Select password From [Users] Where [UserID]='norleto'");
-                objValue = ExecuteDataReader(sb.ToString());
+                objValue = ExecuteDataReader("Select password From [Users] Where [UserID]='norleto'");
             }
             catch (Exception ex)
             {
@@ -197,20 +184,20 @@ namespace LanvoNor
         public static string GetIntegraRegistryKey()
         {
             RegistryKey rk;
-            string architechture = CheckArchitecture();
+            string architecture = CheckArchitecture();
             string ret = string.Empty;
             try
             {
-                if (architechture == "X86")
+                if (architecture == "X86")
                 {
                     rk = Registry.LocalMachine.OpenSubKey(@"Software\NORLETO\AxiomLT\Folders", RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
                 }
-                else if (architechture == "X64")
+                else if (architecture == "X64")
                 {
                     rk = Registry.LocalMachine.OpenSubKey(@"Software\NORLETO\AxiomLT\Folders", RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
                                                           
                 }
-                else if (architechture == "SysWOW64")
+                else if (architecture == "SysWOW64")
                 {
                     rk = Registry.LocalMachine.OpenSubKey(@"Software\NORLETO\AxiomLT\Folders", RegistryKeyPermissionCheck.ReadSubTree, RegistryRights.ExecuteKey);
 
