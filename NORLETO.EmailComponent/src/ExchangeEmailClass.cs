@@ -18,10 +18,6 @@ namespace NORLETO.EmailComponent
     {
       try
       {
-        string serviceurl = Ip;
-        string serviceuserpassword = password;
-        string serviceuseremail = sender;
-        string receiveremail = receiver;
         ExchangeServiceBinding exchangeServiceBinding = new ExchangeServiceBinding();
         exchangeServiceBinding.RequestServerVersionValue = new RequestServerVersion();
         exchangeServiceBinding.RequestServerVersionValue.Version = ExchangeVersionType.Exchange2007_SP1;
@@ -30,9 +26,9 @@ namespace NORLETO.EmailComponent
         if (credentials == 2)
           exchangeServiceBinding.UseDefaultCredentials = true;
         else if (credentials == 3)
-          exchangeServiceBinding.Credentials = (ICredentials) new NetworkCredential(serviceuseremail, serviceuserpassword);
+          exchangeServiceBinding.Credentials = new NetworkCredential(sender, password);
         // Ip is a host name or "host:port" placed into a plain HTTP URL to the EWS endpoint.
-        exchangeServiceBinding.Url = "http://" + serviceurl + "/EWS/Exchange.asmx";
+        exchangeServiceBinding.Url = "http://" + Ip + "/EWS/Exchange.asmx";
         MessageType emMessage = new MessageType();
         emMessage.Subject = subject;
         emMessage.Body = new BodyType();
@@ -40,10 +36,10 @@ namespace NORLETO.EmailComponent
         emMessage.Body.Value = body;
         emMessage.Sender = new SingleRecipientType();
         emMessage.Sender.Item = new EmailAddressType();
-        emMessage.Sender.Item.EmailAddress = serviceuseremail;
+        emMessage.Sender.Item.EmailAddress = sender;
         emMessage.ToRecipients = new EmailAddressType[1];
         emMessage.ToRecipients[0] = new EmailAddressType();
-        emMessage.ToRecipients[0].EmailAddress = receiveremail;
+        emMessage.ToRecipients[0].EmailAddress = receiver;
         emMessage.Sensitivity = SensitivityChoicesType.Normal;
         // On failure CreateDraftMessage logs and returns an ItemIdType with no Id, and SendMessage
         // is still called with it, so one failure can produce two log entries.
@@ -75,10 +71,10 @@ namespace NORLETO.EmailComponent
         request.SavedItemFolderId = new TargetFolderIdType();
         DistinguishedFolderIdType folderIdType = new DistinguishedFolderIdType();
         folderIdType.Id = DistinguishedFolderIdNameType.drafts;
-        request.SavedItemFolderId.Item = (BaseFolderIdType) folderIdType;
+        request.SavedItemFolderId.Item = folderIdType;
         request.Items = new NonEmptyArrayOfAllItemsType();
         request.Items.Items = new ItemType[1];
-        request.Items.Items[0] = (ItemType) emMessage;
+        request.Items.Items[0] = emMessage;
         CreateItemResponseType createItemResponse = ewsServiceBinding.CreateItem(request);
         if (createItemResponse.ResponseMessages.Items[0].ResponseClass == ResponseClassType.Error)
         {
@@ -119,7 +115,7 @@ namespace NORLETO.EmailComponent
         attachmentType.Name = fnFileName;
         CreateAttachmentType request = new CreateAttachmentType();
         request.Attachments = new AttachmentType[1];
-        request.Attachments[0] = (AttachmentType) attachmentType;
+        request.Attachments[0] = attachmentType;
         request.ParentItemId = iiCreateItemid;
         CreateAttachmentResponseType createAttachmentResponse = ewsServiceBinding.CreateAttachment(request);
         if (createAttachmentResponse.ResponseMessages.Items[0].ResponseClass == ResponseClassType.Error)
@@ -156,10 +152,10 @@ namespace NORLETO.EmailComponent
       request.SavedItemFolderId = new TargetFolderIdType();
       DistinguishedFolderIdType folderIdType = new DistinguishedFolderIdType();
       folderIdType.Id = DistinguishedFolderIdNameType.sentitems;
-      request.SavedItemFolderId.Item = (BaseFolderIdType) folderIdType;
+      request.SavedItemFolderId.Item = folderIdType;
       // Together with SavedItemFolderId, this keeps a copy of the sent message in Sent Items.
       request.SaveItemToFolder = true;
-      request.ItemIds[0] = (BaseItemIdType) iiCreateItemid;
+      request.ItemIds[0] = iiCreateItemid;
       SendItemResponseType sendItemResponse = ewsServiceBinding.SendItem(request);
       if (sendItemResponse.ResponseMessages.Items[0].ResponseClass == ResponseClassType.Error)
       {
@@ -172,18 +168,18 @@ namespace NORLETO.EmailComponent
     {
       try
       {
-        int length = Ip.IndexOf(":");
+        int colon = Ip.IndexOf(":");
         string port = string.Empty;
         string ip = string.Empty;
-        int result = 0;
-        if (length > 0)
+        int portNumber = 0;
+        if (colon > 0)
         {
-          port = Ip.Remove(0, length);
+          port = Ip.Remove(0, colon);
           ip = Ip.Replace(port, "");
           port = port.Replace(":", "");
-          // A non-numeric port is logged but not fatal: result stays 0, so the default SMTP port
+          // A non-numeric port is logged but not fatal: portNumber stays 0, so the default SMTP port
           // is kept while the host part is still used.
-          if (!int.TryParse(port, out result))
+          if (!int.TryParse(port, out portNumber))
             ExchangeEmailClass.WriteEventlog("port was not a numeric value.");
         }
         MailMessage mailMessage = new MailMessage();
@@ -198,11 +194,11 @@ namespace NORLETO.EmailComponent
           smtpClient = new SmtpClient(Ip);
         NetworkCredential credential = new NetworkCredential(sender, password);
         smtpClient.DeliveryMethod = SmtpDeliveryMethod.Network;
-        if (result > 0)
-          smtpClient.Port = result;
+        if (portNumber > 0)
+          smtpClient.Port = portNumber;
         smtpClient.EnableSsl = bSSL;
         smtpClient.UseDefaultCredentials = false;
-        smtpClient.Credentials = (ICredentialsByHost) credential;
+        smtpClient.Credentials = credential;
         // Timeout is in milliseconds, so 100000 means 100 seconds.
         smtpClient.Timeout = 100000;
         smtpClient.Send(mailMessage);
