@@ -7,7 +7,7 @@ namespace LanchServer
 {
 
 	[StandardModule()]
-	sealed class Module1
+	sealed class Program
 	{
 
 		[STAThread()]
@@ -33,12 +33,11 @@ namespace LanchServer
 				case "start":
 					try {
 						ServiceController myServiceController = new ServiceController();
-						var _with1 = myServiceController;
 						for (i = 0; i <= ServiceAppNames.Length - 1; i++) {
 							try {
-								_with1.ServiceName = ServiceAppNames[i];
-								_with1.Refresh();
-								_with1.Start();
+								myServiceController.ServiceName = ServiceAppNames[i];
+								myServiceController.Refresh();
+								myServiceController.Start();
 							}
 							catch (Exception ex) {
 								// Each service's error is set then cleared, so one failure never
@@ -47,72 +46,65 @@ namespace LanchServer
 								Environment.ExitCode = 1;
 								ProjectData.ClearProjectError();
 							}
-							// This only clears the variable. _with1 keeps the same controller for
-							// later names.
-							myServiceController = null;
 						}
 					}
-					catch (Exception ex3) {
-						ProjectData.SetProjectError(ex3);
+					catch (Exception ex) {
+						ProjectData.SetProjectError(ex);
 						ProjectData.ClearProjectError();
 					}
 					break;
 				case "stop":
 					try {
-						ServiceController myServiceController2 = new ServiceController();
-						var _with2 = myServiceController2;
+						ServiceController myServiceController = new ServiceController();
 						for (i = 0; i <= ServiceAppNames.Length - 1; i++) {
 							try {
-								_with2.ServiceName = ServiceAppNames[i];
-								_with2.Refresh();
-								_with2.Stop();
+								myServiceController.ServiceName = ServiceAppNames[i];
+								myServiceController.Refresh();
+								myServiceController.Stop();
 							}
-							catch (Exception ex5) {
-								ProjectData.SetProjectError(ex5);
+							catch (Exception ex) {
+								ProjectData.SetProjectError(ex);
 								ProjectData.ClearProjectError();
 							}
-							myServiceController2 = null;
 						}
 					}
-					catch (Exception ex6) {
-						ProjectData.SetProjectError(ex6);
+					catch (Exception ex) {
+						ProjectData.SetProjectError(ex);
 						ProjectData.ClearProjectError();
 					}
 					break;
 				case "restart":
 					try {
-						ServiceController myServiceController3 = new ServiceController();
-						var _with3 = myServiceController3;
+						ServiceController myServiceController = new ServiceController();
 						for (i = 0; i <= ServiceAppNames.Length - 1; i++) {
 							try {
-								_with3.ServiceName = ServiceAppNames[i];
-								_with3.Refresh();
+								myServiceController.ServiceName = ServiceAppNames[i];
+								myServiceController.Refresh();
 								try {
 									// A failing Stop, such as on an already stopped service, is
 									// swallowed so the wait and Start still run.
-									_with3.Stop();
+									myServiceController.Stop();
 								}
-								catch (Exception ex7) {
-									ProjectData.SetProjectError(ex7);
+								catch (Exception ex) {
+									ProjectData.SetProjectError(ex);
 									ProjectData.ClearProjectError();
 								}
 								
 								System.Threading.Thread.Sleep(100);
 								// Waits at most 30 seconds. On timeout it throws, the outer catch
 								// reports it in the exit code, and Start is skipped.
-								_with3.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(30));
-								_with3.Start();
+								myServiceController.WaitForStatus(ServiceControllerStatus.Stopped, TimeSpan.FromSeconds(30));
+								myServiceController.Start();
 							}
-							catch (Exception ex8) {
-								ProjectData.SetProjectError(ex8);
+							catch (Exception ex) {
+								ProjectData.SetProjectError(ex);
 								Environment.ExitCode = 1;
 								ProjectData.ClearProjectError();
 							}
-							myServiceController3 = null;
 						}
 					}
-					catch (Exception ex10) {
-						ProjectData.SetProjectError(ex10);
+					catch (Exception ex) {
+						ProjectData.SetProjectError(ex);
 						ProjectData.ClearProjectError();
 					}
 					break;
