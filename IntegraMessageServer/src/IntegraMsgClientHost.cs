@@ -77,8 +77,7 @@ public class IntegraMsgClientHost
         lock (this)
         {
             int rec = 0;
-            bool resultParse = int.TryParse( sm.ToString(), out rec);
-            if (resultParse)
+            if (int.TryParse(sm.ToString(), out rec))
            {
                if (rec == 99)
                {
