@@ -16,9 +16,9 @@ namespace GalvaBex {
 		/// Called by the COM server for each message; with no handler attached the call is dropped,
 		/// so messages before subscription are lost.
 		/// </summary>
-		public void ServerMessage(string a, SystemMessages b, int c, ref Array d) {
+		public void ServerMessage(string ClientID, SystemMessages MessageType, int PanelID, ref Array aData) {
 			if ((this.m_ServerMessageDelegate != null)) {
-				this.m_ServerMessageDelegate(a, b, c, ref d);
+				this.m_ServerMessageDelegate(ClientID, MessageType, PanelID, ref aData);
 			}
 		}
 		

@@ -166,15 +166,15 @@ namespace IxreTro {
             }
         }
         
-        public void Activate(bool a) {
+        public void Activate(bool bActivated) {
             if ((this.m_ActivateDelegate != null)) {
-                this.m_ActivateDelegate(a);
+                this.m_ActivateDelegate(bActivated);
             }
         }
         
-        public void DeviceStatus(int a, string b, int c, int d, int e) {
+        public void DeviceStatus(int DeviceID, string DeviceName, int Devicetype, int PanelID, int Status) {
             if ((this.m_DeviceStatusDelegate != null)) {
-                this.m_DeviceStatusDelegate(a, b, c, d, e);
+                this.m_DeviceStatusDelegate(DeviceID, DeviceName, Devicetype, PanelID, Status);
             }
         }
         
@@ -183,27 +183,27 @@ namespace IxreTro {
         /// declares. Changing the order or types here would break the binding to the event
         /// interface.
         /// </summary>
-        public void APActivity(int a, string b, decimal c, string d, string e, string f, int g) {
+        public void APActivity(int DeviceID1, string DeviceName1, decimal DeviceID2, string DeviceName2, string sPicture, string sDate, int lMsg) {
             if ((this.m_APActivityDelegate != null)) {
-                this.m_APActivityDelegate(a, b, c, d, e, f, g);
+                this.m_APActivityDelegate(DeviceID1, DeviceName1, DeviceID2, DeviceName2, sPicture, sDate, lMsg);
             }
         }
         
-        public void ServerStatus(string a) {
+        public void ServerStatus(string ErrCode) {
             if ((this.m_ServerStatusDelegate != null)) {
-                this.m_ServerStatusDelegate(a);
+                this.m_ServerStatusDelegate(ErrCode);
             }
         }
         
-        public void Alarm(string a) {
+        public void Alarm(string sAlarm) {
             if ((this.m_AlarmDelegate != null)) {
-                this.m_AlarmDelegate(a);
+                this.m_AlarmDelegate(sAlarm);
             }
         }
         
-        public void CardStatus(string a) {
+        public void CardStatus(string sData) {
             if ((this.m_CardStatusDelegate != null)) {
-                this.m_CardStatusDelegate(a);
+                this.m_CardStatusDelegate(sData);
             }
         }
         
@@ -211,9 +211,9 @@ namespace IxreTro {
         /// The array is passed by ref through to the handler, so any array the handler assigns
         /// replaces the caller's array after the call returns.
         /// </summary>
-        public void CommandReply(int a, ref System.Array b) {
+        public void CommandReply(int PanelID, ref System.Array aData) {
             if ((this.m_CommandReplyDelegate != null)) {
-                this.m_CommandReplyDelegate(a, ref b);
+                this.m_CommandReplyDelegate(PanelID, ref aData);
             }
         }
         
@@ -221,15 +221,15 @@ namespace IxreTro {
         /// Same by-ref rule as CommandReply: a handler can swap in a different array, and the
         /// caller sees the new one.
         /// </summary>
-        public void MemoryDump(ref System.Array a) {
+        public void MemoryDump(ref System.Array aData) {
             if ((this.m_MemoryDumpDelegate != null)) {
-                this.m_MemoryDumpDelegate(ref a);
+                this.m_MemoryDumpDelegate(ref aData);
             }
         }
         
-        public void HistoryPurgeTime(int a) {
+        public void HistoryPurgeTime(int PanelID) {
             if ((this.m_HistoryPurgeTimeDelegate != null)) {
-                this.m_HistoryPurgeTimeDelegate(a);
+                this.m_HistoryPurgeTimeDelegate(PanelID);
             }
         }
         
@@ -237,9 +237,9 @@ namespace IxreTro {
         /// The object argument is passed to the handler unchanged. Its runtime type depends on what
         /// the event source sends.
         /// </summary>
-        public void LogEvent(LogMessage a, string b, string c, object d, string e) {
+        public void LogEvent(LogMessage pLog, string DeviceInfo, string sDate, object Others, string DVRInfo) {
             if ((this.m_LogEventDelegate != null)) {
-                this.m_LogEventDelegate(a, b, c, d, e);
+                this.m_LogEventDelegate(pLog, DeviceInfo, sDate, Others, DVRInfo);
             }
         }
         

@@ -25,10 +25,10 @@ namespace IxreTro
 		/// </summary>
 		private void Init()
 		{
-			System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint point = null;
 			// These 16 bytes are the IID of the event interface whose connection point is
 			// requested.
-			Guid tmp2 = new Guid(new byte[]
+			Guid iid = new Guid(new byte[]
 			{
 				178,
 				163,
@@ -47,8 +47,8 @@ namespace IxreTro
 				132,
 				203
 			});
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out point);
+			this.m_ConnectionPoint = point;
 			// A fresh list is made on each Init, so no sink from an earlier, released connection
 			// is carried over.
 			this.m_aEventSinkHelpers = new System.Collections.ArrayList();
